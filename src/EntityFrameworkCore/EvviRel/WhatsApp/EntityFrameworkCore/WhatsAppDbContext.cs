@@ -1,4 +1,3 @@
-using EvviRel.WhatsApp;
 using Microsoft.EntityFrameworkCore;
 using Volo.Abp.Data;
 using Volo.Abp.EntityFrameworkCore;
